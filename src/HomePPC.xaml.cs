@@ -6,8 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 
 
-using ReflectionStudio.Core;
-using ReflectionStudio.Core.Kernel;
 using ReflectionStudio.Controls;
 
 
