@@ -45,7 +45,7 @@ namespace ReflectionStudio.Components.UserControls
             Button btn = sender as Button;
             // btnActive keeps the most recently clicked report button and stays null until the
             // first click.
-            btnActive = sender as Button;
+            btnActive = btn;
             // Every button wired to this handler in HomePPC.xaml sets Tag, so Tag is non-null for
             // them.
             String s = btn.Tag.ToString();
